@@ -8,7 +8,7 @@ namespace rail {
 /// library or a named export is absent, the runtime throws at that call rather than at load, so a
 /// misspelt EntryPoint surfaces only when that one binding is used.
 /// </summary>
-public class RAIL_API_PINVOKE {
+public partial class RAIL_API_PINVOKE {
 
   /// <summary>
   /// Each event kind has a pair of bindings: a constructor returning a raw native pointer and a

@@ -40,8 +40,35 @@ public class APICallbackResolver<T> : Il2CppSystem.Object{
 	{
 		IntPtr* __args = null;
 		// The constructor takes no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var exc);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void RegisterCallback(System.Int64 id, T callback)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* __args = stackalloc IntPtr[2];
+		// The id goes in by address; the callback, a proxy, as its native object pointer.
+		__args[0] = (IntPtr) (&id);
+		__args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Void_Int64_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe T ResolveCallback(System.Int64 id)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* __args = stackalloc IntPtr[1];
+		__args[0] = (IntPtr) (&id);
+		IntPtr exc = IntPtr.Zero;
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveCallback_Public_T_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		// No callback under the id comes back as zero, and gives default.
+		return __result == IntPtr.Zero ? default : Il2CppObjectPool.Get<T>(__result);
 	}
 
 	// Ptr constructor

@@ -40,7 +40,8 @@ public static unsafe Il2CppSystem.Object ConvertToBool(System.String obj){
 	__args[0] = (IntPtr) ___obj_native;
 	// Static native method, so the instance pointer is zero. Any managed exception thrown inside
 	// comes back through exc rather than unwinding into this frame.
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToBool_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToBool_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, ref exc);
 	// This must run before __result is used, because __result has no defined value when the call
 	// has thrown.
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -60,7 +61,8 @@ public static unsafe Il2CppSystem.Object ConvertToByte(System.String obj){
 	var ___obj_native = IL2CPP.ManagedStringToIl2Cpp(obj);
  	IntPtr* __args = stackalloc IntPtr[1];
 	__args[0] = (IntPtr) ___obj_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToByte_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToByte_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	var returnObject = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -76,7 +78,8 @@ public static unsafe Il2CppSystem.Object ConvertToUInt(System.String obj){
 	var ___obj_native = IL2CPP.ManagedStringToIl2Cpp(obj);
  	IntPtr* __args = stackalloc IntPtr[1];
 	__args[0] = (IntPtr) ___obj_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToUInt_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToUInt_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	var returnObject = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -92,7 +95,8 @@ public static unsafe Il2CppSystem.Object ConvertToULong(System.String obj){
 	var ___obj_native = IL2CPP.ManagedStringToIl2Cpp(obj);
  	IntPtr* __args = stackalloc IntPtr[1];
 	__args[0] = (IntPtr) ___obj_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToULong_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToULong_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	var returnObject = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -108,7 +112,8 @@ public static unsafe Il2CppSystem.Object ConvertToFloat(System.String obj){
 	var ___obj_native = IL2CPP.ManagedStringToIl2Cpp(obj);
  	IntPtr* __args = stackalloc IntPtr[1];
 	__args[0] = (IntPtr) ___obj_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToFloat_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToFloat_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	var returnObject = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -124,7 +129,8 @@ public static unsafe Il2CppSystem.Object ConvertToDouble(System.String obj){
 	var ___obj_native = IL2CPP.ManagedStringToIl2Cpp(obj);
  	IntPtr* __args = stackalloc IntPtr[1];
 	__args[0] = (IntPtr) ___obj_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToDouble_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToDouble_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	var returnObject = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -140,7 +146,8 @@ public static unsafe Il2CppSystem.Object ConvertToInt(System.String obj){
 	var ___obj_native = IL2CPP.ManagedStringToIl2Cpp(obj);
  	IntPtr* __args = stackalloc IntPtr[1];
 	__args[0] = (IntPtr) ___obj_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToInt_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToInt_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	var returnObject = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -156,7 +163,8 @@ public static unsafe Il2CppSystem.Object ConvertToLong(System.String obj){
 	var ___obj_native = IL2CPP.ManagedStringToIl2Cpp(obj);
  	IntPtr* __args = stackalloc IntPtr[1];
 	__args[0] = (IntPtr) ___obj_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToLong_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToLong_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	var returnObject = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -174,7 +182,8 @@ public static unsafe Il2CppSystem.Object ConvertToString(System.String obj){
 	var ___obj_native = IL2CPP.ManagedStringToIl2Cpp(obj);
  	IntPtr* __args = stackalloc IntPtr[1];
 	__args[0] = (IntPtr) ___obj_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToString_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToString_Private_Static_Object_String_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	var returnObject = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);
@@ -191,7 +200,8 @@ public static unsafe System.Boolean IsPrimitiveType(Il2CppSystem.Type t){
 	var ___t_native = IL2CPP.Il2CppObjectBaseToPtr(t);
  	IntPtr* __args = stackalloc IntPtr[1];
 	__args[0] = (IntPtr) ___t_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPrimitiveType_Public_Static_Boolean_Type_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPrimitiveType_Public_Static_Boolean_Type_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	// The native bool comes back boxed, and the payload is read by unboxing. This assumes a
 	// non-null result; a zero __result is not checked before the dereference.
@@ -210,7 +220,8 @@ public static unsafe Il2CppSystem.Object TypeConvert(System.String obj, Il2CppSy
  	IntPtr* __args = stackalloc IntPtr[2];
 	__args[0] = (IntPtr) ___obj_native;
 	__args[1] = (IntPtr) ___tartype_native;
-	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TypeConvert_Public_Static_Object_String_Type_0, IntPtr.Zero, (void**) __args, out var exc);
+	IntPtr exc = IntPtr.Zero;
+	var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TypeConvert_Public_Static_Object_String_Type_0, IntPtr.Zero, (void**) __args, ref exc);
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	var returnObject = __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result);

@@ -18,6 +18,24 @@ namespace PELTARO.UnityCore
 
         public new JObject Data { get; private set; }
 
+        public COMPANYNAME.UnitySDK.MessageType MessageTypeId { get; private set; }
+
+        public JObject UnconsumedPayload { get; private set; }
+
+        /// <summary>
+        /// Reads the base fields from the parsed body, under the keys that Create and setMsgId write.
+        /// </summary>
+        private void parseBase()
+        {
+            this.MessageId = getProperty<long>("msgid");
+            this.Method = getProperty<string>("method");
+        }
+
+        private void setProperty(string key, object value)
+        {
+            Data[key] = JToken.FromObject(value);
+        }
+
         /// <summary>
         /// The "params" key is only added when parameters are given, so a request without them has
         /// no "params" field at all.
@@ -41,7 +59,7 @@ namespace PELTARO.UnityCore
 
         public APIMessage setMsgId(long id)
         {
-            this.MsgId = id;
+            this.MessageId = id;
             // MsgId is set and "msgid" is written into Data, so the id appears in serializeToJson
             // output.
             setProperty("msgid", id);

@@ -18,13 +18,23 @@ namespace PELTARO.UnityCore
                 // Throws early when this wrapper holds no native pointer, before any native call
                 // is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exception;
+                System.IntPtr exception = System.IntPtr.Zero;
                 System.IntPtr* args = null;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageId_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageId_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns a boxed Int64, so the result is unboxed and read as a
                 // long.
                 return *(long*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr exception = System.IntPtr.Zero;
+                // A value-type argument goes into its slot by address.
+                System.IntPtr* args = stackalloc System.IntPtr[1];
+                *args = (System.IntPtr)(&value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MessageId_Protected_set_Void_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
         
@@ -34,9 +44,9 @@ namespace PELTARO.UnityCore
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exception;
+                System.IntPtr exception = System.IntPtr.Zero;
                 System.IntPtr* args = null;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Protocol_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Protocol_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -45,14 +55,14 @@ namespace PELTARO.UnityCore
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exception;
+                System.IntPtr exception = System.IntPtr.Zero;
                 // One argument slot holds the converted string; stackalloc keeps it on the stack
                 // for the duration of the call.
                 System.IntPtr* args = stackalloc System.IntPtr[1];
                 *args = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The native setter is protected, yet this wrapper exposes it publicly and invokes
                 // it through the runtime.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Protocol_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Protocol_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // Native exceptions are rethrown here as managed exceptions.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
@@ -65,9 +75,9 @@ namespace PELTARO.UnityCore
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exception;
+                System.IntPtr exception = System.IntPtr.Zero;
                 System.IntPtr* args = null;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Method_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Method_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -76,11 +86,11 @@ namespace PELTARO.UnityCore
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exception;
+                System.IntPtr exception = System.IntPtr.Zero;
                 System.IntPtr* args = stackalloc System.IntPtr[1];
                 *args = IL2CPP.ManagedStringToIl2Cpp(value);
                 // Same single-argument pattern as the Protocol setter.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Method_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Method_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -123,12 +133,12 @@ namespace PELTARO.UnityCore
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 6479, RefRangeEnd = 7991, XrefRangeStart = 6479, XrefRangeEnd = 7991, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe APIMessageBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PELTARO.UnityCore.APIMessageBase>.NativeClassPtr))
         {
-            System.IntPtr exception;
+            System.IntPtr exception = System.IntPtr.Zero;
             System.IntPtr* args = null;
             // The native object is allocated first by the chained constructor, then the native
             // constructor runs on it; skipping this call would leave the fields in their zeroed
             // state.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

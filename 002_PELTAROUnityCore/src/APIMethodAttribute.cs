@@ -19,7 +19,8 @@ public class APIMethodAttribute : Il2CppSystem.Attribute{
  			IntPtr* __args = null;
 			// Goes through the native getter, so any logic inside it runs. The backing-field
 			// property below reads the raw value directly and skips that logic.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_method_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var exc);
+			IntPtr exc = IntPtr.Zero;
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_method_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native string is converted by the interop helper; the result is not checked
 			// here.

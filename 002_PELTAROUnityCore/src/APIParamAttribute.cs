@@ -35,10 +35,10 @@ namespace PELTARO.UnityCore
                 // Throws early when this wrapper holds no native pointer, before any native call
                 // is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exception;
+                System.IntPtr exception = System.IntPtr.Zero;
                 System.IntPtr* args = null;
                 // The getter takes no arguments, so a null argument array is passed.
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // A native exception comes back through the out pointer and is rethrown here as a
                 // managed exception, so the string conversion never runs on a failed call.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
