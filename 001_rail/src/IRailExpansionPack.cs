@@ -34,6 +34,19 @@ namespace rail
             NativeMethodInfoPtr_AsyncRemoveExpansionPack_Public_Abstract_Virtual_New_RailResult_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::rail.IRailExpansionPack>.NativeClassPtr, 100670528);
         }
         
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult GetExpansionPackInfo(uint expansion_pack_id, RailExpansionPackInfo info)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&expansion_pack_id);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(info);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExpansionPackInfo_Public_Abstract_Virtual_New_RailResult_UInt32_RailExpansionPackInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
         /// <summary>
         /// Wraps an existing native object; no native object is created here. The pointer's
         /// lifetime is managed by Il2CppObjectBase.

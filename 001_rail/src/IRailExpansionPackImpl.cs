@@ -11,6 +11,19 @@ namespace rail;
 /// </summary>
 public class IRailExpansionPackImpl : RailObject
 {
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual unsafe RailResult GetExpansionPackInfo(uint expansion_pack_id, RailExpansionPackInfo info)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&expansion_pack_id);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(info);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExpansionPackInfo_Public_Virtual_New_RailResult_UInt32_RailExpansionPackInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object; the pointer is not validated here but only when a method is
 	/// called.

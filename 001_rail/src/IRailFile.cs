@@ -84,6 +84,93 @@ public class IRailFile : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual unsafe uint Read(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> buffer, uint bytes_to_read, ref RailResult result)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
+		args[1] = (IntPtr)(&bytes_to_read);
+		// The byref argument passes the address of its value, which is read back after the call.
+		RailResult result_value = result;
+		args[2] = (IntPtr)(&result_value);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_UInt32_Il2CppStructArray_1_Byte_UInt32_byref_RailResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		result = result_value;
+		return *(uint*)IL2CPP.il2cpp_object_unbox(returned);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual unsafe uint Read(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> buffer, uint bytes_to_read)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
+		args[1] = (IntPtr)(&bytes_to_read);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_UInt32_Il2CppStructArray_1_Byte_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(uint*)IL2CPP.il2cpp_object_unbox(returned);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual unsafe uint Write(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> buffer, uint bytes_to_write, ref RailResult result)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
+		args[1] = (IntPtr)(&bytes_to_write);
+		// The byref argument passes the address of its value, which is read back after the call.
+		RailResult result_value = result;
+		args[2] = (IntPtr)(&result_value);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_UInt32_Il2CppStructArray_1_Byte_UInt32_byref_RailResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		result = result_value;
+		return *(uint*)IL2CPP.il2cpp_object_unbox(returned);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual unsafe uint Write(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> buffer, uint bytes_to_write)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
+		args[1] = (IntPtr)(&bytes_to_write);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_UInt32_Il2CppStructArray_1_Byte_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(uint*)IL2CPP.il2cpp_object_unbox(returned);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual unsafe RailResult AsyncRead(uint bytes_to_read, string user_data)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&bytes_to_read);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncRead_Public_Abstract_Virtual_New_RailResult_UInt32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual unsafe RailResult AsyncWrite(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> buffer, uint bytes_to_write, string user_data)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
+		args[1] = (IntPtr)(&bytes_to_write);
+		args[2] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncWrite_Public_Abstract_Virtual_New_RailResult_Il2CppStructArray_1_Byte_UInt32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+	}
+
 	/// <summary>
 	/// This wraps an existing native IRailFile pointer and does not create a new native object.
 	/// </summary>

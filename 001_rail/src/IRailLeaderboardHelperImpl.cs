@@ -60,6 +60,25 @@ public class IRailLeaderboardHelperImpl : RailObject
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IRailLeaderboard>(intPtr2);
 	}
 
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual unsafe IRailLeaderboard AsyncCreateLeaderboard(string leaderboard_name, LeaderboardSortType sort_type, LeaderboardDisplayType display_type, string user_data, ref RailResult result)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[5];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(leaderboard_name);
+		args[1] = (IntPtr)(&sort_type);
+		args[2] = (IntPtr)(&display_type);
+		args[3] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+		// The byref argument passes the address of its value, which is read back after the call.
+		RailResult result_value = result;
+		args[4] = (IntPtr)(&result_value);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncCreateLeaderboard_Public_Virtual_New_IRailLeaderboard_String_LeaderboardSortType_LeaderboardDisplayType_String_byref_RailResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		result = result_value;
+		return (returned == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IRailLeaderboard>(returned);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object; no native constructor runs.
 	/// </summary>

@@ -81,6 +81,34 @@ namespace rail
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public virtual unsafe RailResult AsyncRead(int offset, uint bytes_to_read, string user_data)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = (IntPtr)(&offset);
+			args[1] = (IntPtr)(&bytes_to_read);
+			args[2] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncRead_Public_Abstract_Virtual_New_RailResult_Int32_UInt32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+		}
+
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public virtual unsafe RailResult AsyncWrite(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> buffer, uint bytes_to_write, string user_data)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
+			args[1] = (IntPtr)(&bytes_to_write);
+			args[2] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncWrite_Public_Abstract_Virtual_New_RailResult_Il2CppStructArray_1_Byte_UInt32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+		}
+
 		/// <summary>
 		/// Wraps an existing native object; the pointer is not checked here, only when a method is
 		/// called.

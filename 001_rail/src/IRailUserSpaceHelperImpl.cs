@@ -17,6 +17,275 @@ namespace rail
     /// </summary>
     public class IRailUserSpaceHelperImpl : RailObject
     {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncGetMyFavoritesWorks(uint offset, uint max_works, EnumRailSpaceWorkType type)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = (IntPtr)(&offset);
+            args[1] = (IntPtr)(&max_works);
+            args[2] = (IntPtr)(&type);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetMyFavoritesWorks_Public_Virtual_New_RailResult_UInt32_UInt32_EnumRailSpaceWorkType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncGetMyFavoritesWorks(uint offset, uint max_works, EnumRailSpaceWorkType type, RailQueryWorkFileOptions options)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = (IntPtr)(&offset);
+            args[1] = (IntPtr)(&max_works);
+            args[2] = (IntPtr)(&type);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetMyFavoritesWorks_Public_Virtual_New_RailResult_UInt32_UInt32_EnumRailSpaceWorkType_RailQueryWorkFileOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncGetMyFavoritesWorks(uint offset, uint max_works, EnumRailSpaceWorkType type, RailQueryWorkFileOptions options, string user_data)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[5];
+            args[0] = (IntPtr)(&offset);
+            args[1] = (IntPtr)(&max_works);
+            args[2] = (IntPtr)(&type);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            args[4] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetMyFavoritesWorks_Public_Virtual_New_RailResult_UInt32_UInt32_EnumRailSpaceWorkType_RailQueryWorkFileOptions_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncGetMySubscribedWorks(uint offset, uint max_works, EnumRailSpaceWorkType type)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = (IntPtr)(&offset);
+            args[1] = (IntPtr)(&max_works);
+            args[2] = (IntPtr)(&type);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetMySubscribedWorks_Public_Virtual_New_RailResult_UInt32_UInt32_EnumRailSpaceWorkType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncGetMySubscribedWorks(uint offset, uint max_works, EnumRailSpaceWorkType type, RailQueryWorkFileOptions options)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = (IntPtr)(&offset);
+            args[1] = (IntPtr)(&max_works);
+            args[2] = (IntPtr)(&type);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetMySubscribedWorks_Public_Virtual_New_RailResult_UInt32_UInt32_EnumRailSpaceWorkType_RailQueryWorkFileOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncGetMySubscribedWorks(uint offset, uint max_works, EnumRailSpaceWorkType type, RailQueryWorkFileOptions options, string user_data)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[5];
+            args[0] = (IntPtr)(&offset);
+            args[1] = (IntPtr)(&max_works);
+            args[2] = (IntPtr)(&type);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            args[4] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetMySubscribedWorks_Public_Virtual_New_RailResult_UInt32_UInt32_EnumRailSpaceWorkType_RailQueryWorkFileOptions_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncModifyFavoritesWorks(Il2CppSystem.Collections.Generic.List<SpaceWorkID> ids, EnumRailModifyFavoritesSpaceWorkType modify_flag, string user_data)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(ids);
+            args[1] = (IntPtr)(&modify_flag);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncModifyFavoritesWorks_Public_Virtual_New_RailResult_List_1_SpaceWorkID_EnumRailModifyFavoritesSpaceWorkType_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncQuerySpaceWorks(RailSpaceWorkFilter filter, uint offset, uint max_works)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(filter);
+            args[1] = (IntPtr)(&offset);
+            args[2] = (IntPtr)(&max_works);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncQuerySpaceWorks_Public_Virtual_New_RailResult_RailSpaceWorkFilter_UInt32_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncQuerySpaceWorks(RailSpaceWorkFilter filter, uint offset, uint max_works, EnumRailSpaceWorkOrderBy order_by)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(filter);
+            args[1] = (IntPtr)(&offset);
+            args[2] = (IntPtr)(&max_works);
+            args[3] = (IntPtr)(&order_by);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncQuerySpaceWorks_Public_Virtual_New_RailResult_RailSpaceWorkFilter_UInt32_UInt32_EnumRailSpaceWorkOrderBy_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncQuerySpaceWorks(RailSpaceWorkFilter filter, uint offset, uint max_works, EnumRailSpaceWorkOrderBy order_by, RailQueryWorkFileOptions options)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[5];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(filter);
+            args[1] = (IntPtr)(&offset);
+            args[2] = (IntPtr)(&max_works);
+            args[3] = (IntPtr)(&order_by);
+            args[4] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncQuerySpaceWorks_Public_Virtual_New_RailResult_RailSpaceWorkFilter_UInt32_UInt32_EnumRailSpaceWorkOrderBy_RailQueryWorkFileOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncQuerySpaceWorks(RailSpaceWorkFilter filter, uint offset, uint max_works, EnumRailSpaceWorkOrderBy order_by, RailQueryWorkFileOptions options, string user_data)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[6];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(filter);
+            args[1] = (IntPtr)(&offset);
+            args[2] = (IntPtr)(&max_works);
+            args[3] = (IntPtr)(&order_by);
+            args[4] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            args[5] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncQuerySpaceWorks_Public_Virtual_New_RailResult_RailSpaceWorkFilter_UInt32_UInt32_EnumRailSpaceWorkOrderBy_RailQueryWorkFileOptions_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncRateSpaceWork(SpaceWorkID id, EnumRailSpaceWorkRateValue mark, string user_data)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(id);
+            args[1] = (IntPtr)(&mark);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncRateSpaceWork_Public_Virtual_New_RailResult_SpaceWorkID_EnumRailSpaceWorkRateValue_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncSearchSpaceWork(RailSpaceWorkSearchFilter filter, RailQueryWorkFileOptions options, Il2CppSystem.Collections.Generic.List<EnumRailSpaceWorkType> types, uint offset, uint max_works, EnumRailSpaceWorkOrderBy order_by, string user_data)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[7];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(filter);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(options);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(types);
+            args[3] = (IntPtr)(&offset);
+            args[4] = (IntPtr)(&max_works);
+            args[5] = (IntPtr)(&order_by);
+            args[6] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncSearchSpaceWork_Public_Virtual_New_RailResult_RailSpaceWorkSearchFilter_RailQueryWorkFileOptions_List_1_EnumRailSpaceWorkType_UInt32_UInt32_EnumRailSpaceWorkOrderBy_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncSubscribeSpaceWorks(Il2CppSystem.Collections.Generic.List<SpaceWorkID> ids, bool subscribe, string user_data)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(ids);
+            args[1] = (IntPtr)(&subscribe);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncSubscribeSpaceWorks_Public_Virtual_New_RailResult_List_1_SpaceWorkID_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult AsyncVoteSpaceWork(SpaceWorkID id, EnumRailSpaceWorkVoteValue vote, string user_data)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(id);
+            args[1] = (IntPtr)(&vote);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(user_data);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncVoteSpaceWork_Public_Virtual_New_RailResult_SpaceWorkID_EnumRailSpaceWorkVoteValue_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe IRailSpaceWork CreateSpaceWork(EnumRailSpaceWorkType type)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&type);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateSpaceWork_Public_Virtual_New_IRailSpaceWork_EnumRailSpaceWorkType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return (returned == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IRailSpaceWork>(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe RailResult GetMySubscribedWorks(uint offset, uint max_works, EnumRailSpaceWorkType type, QueryMySubscribedSpaceWorksResult result)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = (IntPtr)(&offset);
+            args[1] = (IntPtr)(&max_works);
+            args[2] = (IntPtr)(&type);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(result);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMySubscribedWorks_Public_Virtual_New_RailResult_UInt32_UInt32_EnumRailSpaceWorkType_QueryMySubscribedSpaceWorksResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe uint GetMySubscribedWorksCount(EnumRailSpaceWorkType type, ref RailResult result)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&type);
+            // The byref argument passes the address of its value, which is read back after the call.
+            RailResult result_value = result;
+            args[1] = (IntPtr)(&result_value);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMySubscribedWorksCount_Public_Virtual_New_UInt32_EnumRailSpaceWorkType_byref_RailResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            result = result_value;
+            return *(uint*)IL2CPP.il2cpp_object_unbox(returned);
+        }
+
         /// <summary>
         /// Wraps an existing native object; the pointer is taken as is and no native object is
         /// created here.

@@ -16,6 +16,38 @@ namespace rail
 	/// </summary>
 	public unsafe class IRailZoneServerImpl : RailObject
 	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public virtual unsafe RailResult GetZoneName(string language, ref string name)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(language);
+			// The byref string passes the address of its object pointer, which is read back after the call.
+			IntPtr name_native = IL2CPP.ManagedStringToIl2Cpp(name);
+			args[1] = (IntPtr)(&name_native);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetZoneName_Public_Virtual_New_RailResult_String_byref_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			name = IL2CPP.Il2CppStringToManaged(name_native);
+			return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+		}
+
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public virtual unsafe RailResult GetZoneDescription(string language, ref string description)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(language);
+			// The byref string passes the address of its object pointer, which is read back after the call.
+			IntPtr description_native = IL2CPP.ManagedStringToIl2Cpp(description);
+			args[1] = (IntPtr)(&description_native);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetZoneDescription_Public_Virtual_New_RailResult_String_byref_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			description = IL2CPP.Il2CppStringToManaged(description_native);
+			return *(RailResult*)IL2CPP.il2cpp_object_unbox(returned);
+		}
+
 		/// <summary>
 		/// Wraps an existing native object pointer; the object is not created or copied here.
 		/// </summary>

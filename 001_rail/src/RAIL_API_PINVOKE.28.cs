@@ -293,6 +293,17 @@ namespace rail {
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
+                [Il2CppInterop.Common.Attributes.CallerCount(0)]
+                public unsafe ExceptionDelegate(Il2CppSystem.Object @object, IntPtr method) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::rail.RAIL_API_PINVOKE.SWIGExceptionHelper.ExceptionDelegate>.NativeClassPtr))
+                {
+                    IntPtr exc = default(IntPtr);
+                    IntPtr* args = stackalloc IntPtr[2];
+                    args[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+                    args[1] = (IntPtr)(&method);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                }
+
                 /// <summary>
                 /// Wraps an existing native delegate pointer; no native object is created here.
                 /// </summary>
@@ -406,6 +417,17 @@ namespace rail {
                     *param = (void*)IL2CPP.Il2CppObjectBaseToPtr((InteropTypes.Il2CppObjectBase)result);
                     IL2CPP.il2cpp_runtime_invoke(global::rail.RAIL_API_PINVOKE.SWIGExceptionHelper.ExceptionArgumentDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)param, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                }
+
+                [Il2CppInterop.Common.Attributes.CallerCount(0)]
+                public unsafe ExceptionArgumentDelegate(Il2CppSystem.Object @object, IntPtr method) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::rail.RAIL_API_PINVOKE.SWIGExceptionHelper.ExceptionArgumentDelegate>.NativeClassPtr))
+                {
+                    IntPtr exc = default(IntPtr);
+                    IntPtr* args = stackalloc IntPtr[2];
+                    args[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+                    args[1] = (IntPtr)(&method);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
                 /// <summary>

@@ -207,6 +207,17 @@ public partial class RAIL_API_PINVOKE : Il2CppSystem.Object
 				NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_String_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SWIGStringDelegate>.NativeClassPtr, 100668814u);
 			}
 
+			[Il2CppInterop.Common.Attributes.CallerCount(0)]
+			public unsafe SWIGStringDelegate(Il2CppSystem.Object @object, IntPtr method) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SWIGStringDelegate>.NativeClassPtr))
+			{
+				IntPtr exc = default(IntPtr);
+				IntPtr* args = stackalloc IntPtr[2];
+				args[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+				args[1] = (IntPtr)(&method);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+
 			public SWIGStringDelegate(IntPtr pointer)
 				: base(pointer)
 			{

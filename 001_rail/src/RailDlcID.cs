@@ -30,6 +30,16 @@ namespace rail
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe RailDlcID(ulong id) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RailDlcID>.NativeClassPtr))
+        {
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&id);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public RailDlcID(nint pointer) : base(pointer)
         {
         }

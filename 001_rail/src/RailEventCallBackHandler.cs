@@ -41,6 +41,44 @@ public sealed class RailEventCallBackHandler : Il2CppSystem.MulticastDelegate {
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe RailEventCallBackHandler(Il2CppSystem.Object @object, IntPtr method) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RailEventCallBackHandler>.NativeClassPtr))
+    {
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+        args[1] = (IntPtr)(&method);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe void Invoke(rail.RAILEventID event_id, rail.EventBase data)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&event_id);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_RAILEventID_EventBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe Il2CppSystem.IAsyncResult BeginInvoke(rail.RAILEventID event_id, rail.EventBase data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&event_id);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_RAILEventID_EventBase_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return (returned == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(returned);
+    }
+
     public RailEventCallBackHandler(IntPtr pointer) : base(pointer) {
     }
 

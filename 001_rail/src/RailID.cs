@@ -42,6 +42,16 @@ namespace rail
             return *(EnumRailIDDomain*)((void*)IL2CPP.il2cpp_object_unbox(num));
         }
 
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe RailID(ulong id) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RailID>.NativeClassPtr))
+        {
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&id);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         /// <summary>
         /// Wraps an existing native object without allocating or running a native constructor.
         /// </summary>

@@ -46,6 +46,42 @@ public sealed class RailObjectDelete : Il2CppSystem.MulticastDelegate
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe RailObjectDelete(Il2CppSystem.Object @object, IntPtr method) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RailObjectDelete>.NativeClassPtr))
+    {
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+        args[1] = (IntPtr)(&method);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe void Invoke(IntPtr p)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&p);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe Il2CppSystem.IAsyncResult BeginInvoke(IntPtr p, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&p);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IntPtr_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return (returned == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(returned);
+    }
+
     /// <summary>
     /// Wraps an existing native object; no new native delegate is created.
     /// </summary>

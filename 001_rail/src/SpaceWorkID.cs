@@ -32,6 +32,16 @@ public class SpaceWorkID : RailComparableID
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe SpaceWorkID(ulong id) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpaceWorkID>.NativeClassPtr))
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&id);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public SpaceWorkID(IntPtr pointer)
 		: base(pointer)
 	{

@@ -132,6 +132,40 @@ public class UTF8Marshaler : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UTF8Marshaler>.NativeClassPtr, 100663304);
 	}
 
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe Il2CppSystem.Object MarshalNativeToManaged(IntPtr pNativeData)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&pNativeData);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarshalNativeToManaged_Public_Virtual_Final_New_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (returned == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(returned);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe void CleanUpNativeData(IntPtr pNativeData)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&pNativeData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanUpNativeData_Public_Virtual_Final_New_Void_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public static unsafe string MarshalNativeToString(IntPtr pNativeData)
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&pNativeData);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarshalNativeToString_Public_Static_String_IntPtr_0, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(returned);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without running its native constructor.
 	/// </summary>

@@ -54,8 +54,9 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        internal static bool TryInvoke(IntPtr method, IntPtr obj, IntPtr* args)
+        internal static bool TryInvoke(IntPtr method, IntPtr obj, IntPtr* args, out IntPtr result)
         {
+            result = IntPtr.Zero;
             Delegate[] list;
             lock (InvocationLists)
             {
@@ -69,9 +70,24 @@ namespace Il2CppInterop.Runtime
                 object[] values = new object[parameters.Length];
                 for (int i = 0; i < parameters.Length; i++)
                     values[i] = ReadArgument(parameters[i].ParameterType, args[i]);
-                managed.DynamicInvoke(values);
+                result = ToNative(managed.DynamicInvoke(values));
             }
             return true;
+        }
+
+        // The last delegate's result goes back as the runtime returns it: a value type boxed.
+        private static IntPtr ToNative(object value)
+        {
+            switch (value)
+            {
+                case null: return IntPtr.Zero;
+                case string text: return IL2CPP.ManagedStringToIl2Cpp(text);
+                case Il2CppObjectBase proxy: return proxy.Pointer;
+                case int number: return Il2CppHost.Box(number);
+                case bool flag: return Il2CppHost.Box(flag);
+                case IntPtr pointer: return Il2CppHost.Box(pointer);
+                default: throw new NotSupportedException("result of type " + value.GetType());
+            }
         }
 
         // A string or a proxy comes as its object pointer, a value type by its address.

@@ -244,8 +244,8 @@ namespace Il2CppInterop.Runtime
                 Il2CppHost.NativeBody body = info == null ? null : Il2CppHost.Find(info.ClassKey, info.Key);
                 if (body != null)
                     return body(obj, (IntPtr*)param);
-                if (DelegateSupport.TryInvoke(method, obj, (IntPtr*)param))
-                    return IntPtr.Zero;
+                if (DelegateSupport.TryInvoke(method, obj, (IntPtr*)param, out IntPtr result))
+                    return result;
             }
             catch (Exception e)
             {
