@@ -65,7 +65,7 @@ public sealed class RailEventCallBackHandler : Il2CppSystem.MulticastDelegate {
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe Il2CppSystem.IAsyncResult BeginInvoke(rail.RAILEventID event_id, rail.EventBase data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
+    public unsafe Il2CppSystem.IAsyncResult? BeginInvoke(rail.RAILEventID event_id, rail.EventBase data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

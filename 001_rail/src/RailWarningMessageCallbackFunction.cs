@@ -65,7 +65,7 @@ public sealed class RailWarningMessageCallbackFunction : Il2CppSystem.MulticastD
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe Il2CppSystem.IAsyncResult BeginInvoke(int level, string message, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
+    public unsafe Il2CppSystem.IAsyncResult? BeginInvoke(int level, string message, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
