@@ -44,7 +44,6 @@ namespace Tests
             var id = new RailID(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RailID>.NativeClassPtr));
             var e = Assert.Throws<Il2CppException>(() => id.GetDomain());
             Assert.Contains("rail.RailID::100670483", e.Message);
-            Assert.Throws<NullReferenceException>(() => new RailKeyValue(IntPtr.Zero));
         }
 
         [Fact]

@@ -60,7 +60,7 @@ namespace PELTARO.UnityCore
         public APIMessage setMsgId(long id)
         {
             this.MessageId = id;
-            // MsgId is set and "msgid" is written into Data, so the id appears in serializeToJson
+            // MessageId is set and "msgid" is written into Data, so the id appears in serializeToJson
             // output.
             setProperty("msgid", id);
             return this;

@@ -35,23 +35,17 @@ namespace Il2CppInterop.Runtime
     {
         public static IntPtr NativeClassPtr;
 
+        // T's static constructor looks its class up and stores it here.
         static Il2CppClassPointerStore()
         {
-            Type type = typeof(T);
-            if (type.IsPrimitive || type == typeof(string))
-                NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", type.Name);
-            else
-                RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
         }
     }
 
     public class Il2CppException : Exception
     {
-        public IntPtr Il2cppExceptionPtr { get; }
-
         public Il2CppException(IntPtr exception) : base(Il2CppHost.ExceptionMessage(exception))
         {
-            Il2cppExceptionPtr = exception;
         }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)
@@ -166,10 +160,7 @@ namespace Il2CppInterop.Common.Attributes
     {
         public CallerCountAttribute(int count)
         {
-            Count = count;
         }
-
-        public int Count { get; }
     }
 
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
