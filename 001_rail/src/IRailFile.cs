@@ -29,8 +29,7 @@ public class IRailFile : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		// The class pointer must be set before any method lookup, because every
 		// GetIl2CppMethodByToken call below is resolved against it.
 		Il2CppClassPointerStore<IRailFile>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailFile");
-		// Each handle is found by its metadata token within this class. The Read, Write and async
-		// handles are resolved here, but no method in this class calls them.
+		// Each handle is found by its metadata token within this class.
 		NativeMethodInfoPtr_GetFilename_Public_Abstract_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, 100671000);
 		NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_UInt32_Il2CppStructArray_1_Byte_UInt32_byref_RailResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, 100671001);
 		NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_UInt32_Il2CppStructArray_1_Byte_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, 100671002);
