@@ -96,7 +96,7 @@ namespace Il2CppInterop.Runtime
             if (type == typeof(string))
                 return IL2CPP.Il2CppStringToManaged(slot);
             if (typeof(Il2CppObjectBase).IsAssignableFrom(type))
-                return slot == IntPtr.Zero ? null : Activator.CreateInstance(type, slot);
+                return slot == IntPtr.Zero ? null : Il2CppObjectPool.Get(type, slot);
             if (type == typeof(IntPtr))
                 return *(IntPtr*)slot;
             Type underlying = type.IsEnum ? Enum.GetUnderlyingType(type) : type;

@@ -238,7 +238,6 @@ namespace Il2CppInterop.Runtime
             {
                 MethodInfos.TryGetValue(method, out info);
             }
-            string where = info == null ? "<unknown method>" : info.ClassKey + "::" + info.Key;
             try
             {
                 Il2CppHost.NativeBody body = info == null ? null : Il2CppHost.Find(info.ClassKey, info.Key);
@@ -249,11 +248,16 @@ namespace Il2CppInterop.Runtime
             }
             catch (Exception e)
             {
-                exc = Il2CppHost.NewException(where + ": " + e.Message);
+                exc = Il2CppHost.NewException(Name(info) + ": " + e.Message);
                 return IntPtr.Zero;
             }
-            exc = Il2CppHost.NewException("no native body for " + where);
+            exc = Il2CppHost.NewException("no native body for " + Name(info));
             return IntPtr.Zero;
+        }
+
+        private static string Name(MethodInfo info)
+        {
+            return info == null ? "<unknown method>" : info.ClassKey + "::" + info.Key;
         }
     }
 }

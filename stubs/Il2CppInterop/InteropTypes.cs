@@ -65,11 +65,14 @@ namespace Il2CppInterop.Runtime.Runtime
         /// <summary>A wrapper of type T, made with T's (IntPtr) constructor, for a native object.</summary>
         public static T Get<T>(IntPtr ptr)
         {
-            if (ptr == IntPtr.Zero)
-                return default;
-            ConstructorInfo constructor = Constructors.GetOrAdd(typeof(T), t => t.GetConstructor(new[] { typeof(IntPtr) })
+            return ptr == IntPtr.Zero ? default : (T)Get(typeof(T), ptr);
+        }
+
+        internal static object Get(Type type, IntPtr ptr)
+        {
+            ConstructorInfo constructor = Constructors.GetOrAdd(type, t => t.GetConstructor(new[] { typeof(IntPtr) })
                 ?? throw new MissingMethodException(t.FullName + " has no (IntPtr) constructor"));
-            return (T)constructor.Invoke(new object[] { ptr });
+            return constructor.Invoke(new object[] { ptr });
         }
     }
 
