@@ -39,9 +39,6 @@ public class IRailExpansionPackImpl : RailObject
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetExpansionPackCount_Public_Virtual_New_UInt32_0;
 
-	/// <summary>
-	/// Resolved in the static constructor, but no wrapper method in this class invokes it.
-	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_GetExpansionPackInfo_Public_Virtual_New_RailResult_UInt32_RailExpansionPackInfo_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_AsyncInstallExpansionPack_Public_Virtual_New_RailResult_String_String_0;

@@ -18,8 +18,6 @@ namespace rail
 			// lookup is made against it.
 			Il2CppClassPointerStore<IRailStreamFile>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailStreamFile");
 			IRailStreamFile.NativeMethodInfoPtr_GetFilename_Public_Abstract_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRailStreamFile>.NativeClassPtr, 100671032);
-			// AsyncRead and AsyncWrite are resolved here but have no managed wrapper in this
-			// class.
 			IRailStreamFile.NativeMethodInfoPtr_AsyncRead_Public_Abstract_Virtual_New_RailResult_Int32_UInt32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRailStreamFile>.NativeClassPtr, 100671033);
 			IRailStreamFile.NativeMethodInfoPtr_AsyncWrite_Public_Abstract_Virtual_New_RailResult_Il2CppStructArray_1_Byte_UInt32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRailStreamFile>.NativeClassPtr, 100671034);
 			IRailStreamFile.NativeMethodInfoPtr_GetSize_Public_Abstract_Virtual_New_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRailStreamFile>.NativeClassPtr, 100671035);

@@ -6,8 +6,8 @@ using Il2CppInterop.Runtime.Runtime;
 namespace rail;
 
 /// <summary>
-/// Wrapper over the native helper object. Only three methods are exposed, although pointers to all
-/// the native methods are looked up.
+/// Wrapper over the native helper object. Each method calls the native method whose pointer is
+/// looked up in the static constructor.
 /// </summary>
 public class IRailUserSpaceHelper : Il2CppObjectBase
 {

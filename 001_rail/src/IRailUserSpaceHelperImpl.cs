@@ -390,9 +390,7 @@ namespace rail
             NativeMethodInfoPtr_AsyncQuerySpaceWorks_Public_Virtual_New_RailResult_RailSpaceWorkFilter_UInt32_UInt32_EnumRailSpaceWorkOrderBy_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669495);
             NativeMethodInfoPtr_AsyncQuerySpaceWorks_Public_Virtual_New_RailResult_RailSpaceWorkFilter_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669496);
             NativeMethodInfoPtr_AsyncSubscribeSpaceWorks_Public_Virtual_New_RailResult_List_1_SpaceWorkID_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669497);
-            // OpenSpaceWork depends on this handle; only the handles for OpenSpaceWork,
-            // AsyncRemoveSpaceWork, AsyncQuerySpaceWorksInfo and Finalize are used by wrappers in
-            // this class.
+            // OpenSpaceWork depends on this handle.
             NativeMethodInfoPtr_OpenSpaceWork_Public_Virtual_New_IRailSpaceWork_SpaceWorkID_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669498);
             NativeMethodInfoPtr_CreateSpaceWork_Public_Virtual_New_IRailSpaceWork_EnumRailSpaceWorkType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669499);
             NativeMethodInfoPtr_GetMySubscribedWorks_Public_Virtual_New_RailResult_UInt32_UInt32_EnumRailSpaceWorkType_QueryMySubscribedSpaceWorksResult_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669500);
